@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BrowseDatabase;
+using Infragistics.Win.UltraWinDataSource;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// The pane in a shown window over the test database, as the host puts it.
+    /// </summary>
+    public class PaneTests : IDisposable
+    {
+        private string mFolder;
+        private Form mForm = new Form();
+        private BrowseSearchPane mPane;
+
+        public PaneTests()
+        {
+            mFolder = TestDatabase.Open();
+            mPane = new BrowseSearchPane();
+            mForm.Controls.Add(mPane);
+            mForm.Show();
+        }
+
+        public void Dispose()
+        {
+            mForm.Dispose();
+        }
+
+        private T Control<T>(string name) where T : Control
+        {
+            return (T)mPane.Controls.Find(name, true).Single();
+        }
+
+        private T Field<T>(string name)
+        {
+            return (T)typeof(BrowseSearchPane).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mPane);
+        }
+
+        private void Call(string method, params object[] args)
+        {
+            typeof(BrowseSearchPane).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mPane, args);
+        }
+
+        /// <summary>
+        /// Searches, as the host does, and waits until the throbber is hidden.
+        /// </summary>
+        private UltraDataRowsCollection Search()
+        {
+            mPane.PopulateTable();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (Control<PictureBox>("pictureBoxThrobber").Visible)
+            {
+                Assert.True(watch.Elapsed.TotalSeconds < 20, "the search did not end");
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return Field<UltraDataSource>("ultraDataSource1").Rows;
+        }
+
+        private string Names()
+        {
+            return string.Join(", ", Search().Select(row => (string)row[1]));
+        }
+
+        private void Select(string combo, string name)
+        {
+            ComboBox comboBox = Control<ComboBox>(combo);
+            comboBox.SelectedIndex = comboBox.Items.Cast<object>().Select(item => item.ToString()).ToList().IndexOf(name);
+        }
+
+        private void Check(string checkBox, bool check)
+        {
+            Control<CheckBox>(checkBox).Checked = check;
+        }
+
+        [Fact]
+        public void CombosHoldProjectsOperatorsAndSubjectsByNameAndFiltersFollowTheirCheckBoxes()
+        {
+            Func<string, string> items = combo => string.Join(", ", Control<ComboBox>(combo).Items.Cast<object>().Select(Control<ComboBox>(combo).GetItemText));
+            Assert.Equal("Alpha, Beta", items("comboBoxProject"));
+            Assert.Equal("Olga, Otto", items("comboBoxOperator"));
+            Assert.Equal("Sam, Sue", items("comboBoxSubject"));
+            Assert.Equal("Olga", Control<ComboBox>("comboBoxOperator").Text);
+            Assert.False(Control<TextBox>("textBoxName").Enabled);
+            Assert.False(Control<DateTimePicker>("dateTimePickerModifiedBefore").Enabled);
+            Check("checkBoxName", true);
+            Check("checkBoxModified", true);
+            Assert.True(Control<TextBox>("textBoxName").Enabled);
+            Assert.True(Control<DateTimePicker>("dateTimePickerModifiedBefore").Enabled);
+            Assert.False(Control<ComboBox>("comboBoxSubject").Enabled);
+        }
+
+        [Fact]
+        public void SearchFillsRunsTheirFilesAndTheFilesChannels()
+        {
+            UltraDataRowsCollection runs = Search();
+            Assert.StartsWith("Data retrieved ", Field<UltraGrid>("ultraGrid1").Text);
+            Assert.Equal(2, runs.Count);
+            Assert.Equal(new object[] { 1L, "Walk Test", "Treadmill", "Alpha", "Olga", "Sam", new DateTime(2026, 1, 10, 8, 0, 0) }, Enumerable.Range(0, 7).Select(i => runs[0][i]));
+            UltraDataRowsCollection files = runs[0].GetChildRows(0);
+            Assert.Equal(2, files.Count);
+            Assert.Equal(new object[] { Path.Combine(mFolder, "good.hpf"), "Set A", "Rep A", "5.0 sec", "1000.0 Hz" }, Enumerable.Range(0, 5).Select(i => files[0][i]));
+            Assert.Equal(new object[] { Path.Combine(mFolder, "missing.hpf"), "", "" }, new[] { 0, 3, 4 }.Select(i => files[1][i]));
+            UltraDataRowsCollection channels = files[0].GetChildRows(0);
+            Assert.Equal(2, channels.Count);
+            Assert.Equal(new object[] { "Force", "N", 3.0, Color.Red }, Enumerable.Range(0, 4).Select(i => channels[0][i]));
+            Assert.Equal(0, files[1].GetChildRows(0).Count);
+        }
+
+        [Fact]
+        public void NameAndConfigurationFiltersMatchTrimmedTextInAnyCase()
+        {
+            Check("checkBoxShowWithData", false);
+            Assert.Equal("Walk Test, Run Fast, Walk Slow", Names());
+            Check("checkBoxName", true);
+            Control<TextBox>("textBoxName").Text = " WALK ";
+            Assert.Equal("Walk Test, Walk Slow", Names());
+            Control<TextBox>("textBoxName").Text = "";
+            Check("checkBoxConfig", true);
+            Control<TextBox>("textBoxConfig").Text = "treadmill";
+            Assert.Equal("Walk Test, Walk Slow", Names());
+            Control<TextBox>("textBoxName").Text = "slow";
+            Assert.Equal("Walk Slow", Names());
+        }
+
+        [Fact]
+        public void ProjectOperatorAndSubjectFiltersMatchTheChosenItem()
+        {
+            Check("checkBoxShowWithData", false);
+            Check("checkBoxProject", true);
+            Select("comboBoxProject", "Alpha");
+            Assert.Equal("Walk Test, Walk Slow", Names());
+            Check("checkBoxProject", false);
+            Check("checkBoxOperator", true);
+            Select("comboBoxOperator", "Otto");
+            Assert.Equal("Run Fast, Walk Slow", Names());
+            Check("checkBoxSubject", true);
+            Select("comboBoxSubject", "Sam");
+            Assert.Equal("Walk Slow", Names());
+        }
+
+        [Fact]
+        public void DateRangesIncludeTheirBoundsAndRunsWithoutDataShowOnlyWhenAsked()
+        {
+            Check("checkBoxShowWithData", false);
+            Check("checkBoxCreated", true);
+            Control<DateTimePicker>("dateTimePickerCreatedAfter").Value = new DateTime(2026, 1, 10, 8, 0, 0);
+            Control<DateTimePicker>("dateTimePickerCreatedBefore").Value = new DateTime(2026, 3, 5, 8, 0, 0);
+            Assert.Equal("Walk Test, Run Fast", Names());
+            Check("checkBoxCreated", false);
+            Check("checkBoxModified", true);
+            Control<DateTimePicker>("dateTimePickerModifiedAfter").Value = new DateTime(2026, 3, 6, 8, 0, 0);
+            Control<DateTimePicker>("dateTimePickerModifiedBefore").Value = new DateTime(2026, 12, 31);
+            Assert.Equal("Run Fast, Walk Slow", Names());
+            Check("checkBoxShowWithData", true);
+            Assert.Equal("Run Fast", Names());
+        }
+    }
+}
