@@ -22,6 +22,12 @@ namespace Example
             Sysout.MF = mainForm;
             BrowseSearchPane pane = new BrowseSearchPane();
             pane.Dock = DockStyle.Fill;
+            // Mono's GroupBox adds its caption's height to its preferred size on every layout, so the
+            // auto-sized settings box would grow at each search; under Mono it keeps its designed size.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                pane.Controls["groupBox1"].AutoSize = false;
+            }
             mainForm.Controls.Add(pane);
             mainForm.Shown += delegate { pane.PopulateTable(); };
             Application.Run(mainForm);
