@@ -143,6 +143,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         private static string CellText(object value, string format)
         {
+            if (value is Color)
+            {
+                return ((Color)value).Name;
+            }
             IFormattable formattable = value as IFormattable;
             return (formattable != null && format != null) ? formattable.ToString(format, null) : Convert.ToString(value);
         }

@@ -85,6 +85,21 @@ namespace Tests
             Control<CheckBox>(checkBox).Checked = check;
         }
 
+        /// <summary>
+        /// Right-clicks the node's row through the pane's handler, at a point in the grid's coordinates.
+        /// </summary>
+        private void RightClick(TreeNode node)
+        {
+            Application.DoEvents();
+            Point point = node.TreeView.Location + (Size)node.Bounds.Location + new Size(2, 2);
+            Call("ultraGrid1_MouseClick", Field<UltraGrid>("ultraGrid1"), new MouseEventArgs(MouseButtons.Right, 1, point.X, point.Y, 0));
+        }
+
+        private TreeView Tree()
+        {
+            return Field<UltraGrid>("ultraGrid1").Controls.OfType<TreeView>().Single();
+        }
+
         [Fact]
         public void CombosHoldProjectsOperatorsAndSubjectsByNameAndFiltersFollowTheirCheckBoxes()
         {
@@ -166,6 +181,58 @@ namespace Tests
             Assert.Equal("Run Fast, Walk Slow", Names());
             Check("checkBoxShowWithData", true);
             Assert.Equal("Run Fast", Names());
+        }
+
+        [Fact]
+        public void RightClickSelectsTheRowAndEnablesTheExportsOnARunAndOpenOnAFile()
+        {
+            Search();
+            ContextMenuStrip menu = Field<ContextMenuStrip>("contextMenuStrip1");
+            Func<string, bool> enabled = item => Field<ToolStripMenuItem>(item).Enabled;
+            RightClick(Tree().Nodes[0]);
+            Assert.False(menu.Visible);
+            RightClick(Tree().Nodes[1]);
+            Assert.True(menu.Visible);
+            Assert.Equal("1", Field<UltraGrid>("ultraGrid1").Selected.Rows.Single().Cells["ID"].Text);
+            Assert.True(enabled("exportToAnalysisToolStripMenuItem") && enabled("exportToAnotherComputerToolStripMenuItem"));
+            Assert.False(enabled("openInAnalysisToolStripMenuItem"));
+            menu.Close();
+            Tree().Nodes[1].Expand();
+            RightClick(Tree().Nodes[1].Nodes[1]);
+            Assert.False(enabled("exportToAnalysisToolStripMenuItem") || enabled("exportToAnotherComputerToolStripMenuItem"));
+            Assert.True(enabled("openInAnalysisToolStripMenuItem"));
+            menu.Close();
+        }
+
+        [Fact]
+        public void OpenInAnalysisHandsTheFileRowsPathToTheOpenVerb()
+        {
+            // An xdg-open of the test's own, first on the path, records what it is handed.
+            string bin = Directory.CreateDirectory(Path.Combine(mFolder, "bin")).FullName;
+            string opened = Path.Combine(mFolder, "opened.txt");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + opened + "\"\n");
+            Process.Start("chmod", "+x \"" + bin + "/xdg-open\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                Search();
+                Tree().Nodes[1].Expand();
+                RightClick(Tree().Nodes[1].Nodes[1]);
+                Field<ContextMenuStrip>("contextMenuStrip1").Close();
+                Call("openInAnalysisToolStripMenuItem_Click", null, EventArgs.Empty);
+                Stopwatch watch = Stopwatch.StartNew();
+                while (!File.Exists(opened) && watch.Elapsed.TotalSeconds < 10)
+                {
+                    Thread.Sleep(20);
+                }
+                Thread.Sleep(100);
+                Assert.Equal(Path.Combine(mFolder, "good.hpf"), File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }

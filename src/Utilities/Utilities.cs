@@ -17,6 +17,12 @@ namespace Utilities
             ProcessStartInfo startInfo = new ProcessStartInfo(filePath);
             startInfo.UseShellExecute = true;
             startInfo.Verb = "open";
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // The desktop's open verb is xdg-open, which Mono's shell execute does not reach.
+                startInfo = new ProcessStartInfo("xdg-open", "\"" + filePath + "\"");
+                startInfo.UseShellExecute = false;
+            }
             Process.Start(startInfo);
         }
 
