@@ -53,7 +53,7 @@ namespace Base
         /// <summary>
         /// The folder of the database file, against which relative file paths are resolved.
         /// </summary>
-        public string Folder { get; private set; }
+        internal string Folder { get; private set; }
 
         public List<DBProjectItem> ProjectCollection
         {
