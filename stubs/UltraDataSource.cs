@@ -73,12 +73,9 @@ namespace Infragistics.Win.UltraWinDataSource
 
         internal UltraDataRow(UltraDataBand band)
         {
-            Band = band;
             mValues = new object[band.Columns.Count];
             mChildRows = band.ChildBands.ConvertAll(child => new UltraDataRowsCollection(child, null)).ToArray();
         }
-
-        internal UltraDataBand Band { get; private set; }
 
         public object this[int column]
         {

@@ -116,13 +116,14 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             }
             UltraGridBand band = DisplayLayout.BandsSerializer.Find(b => b.Key == dataBand.Key) ?? new UltraGridBand(dataBand.Key, -1);
-            List<int> visible = Enumerable.Range(0, dataBand.Columns.Count).Where(i => !band.Column(dataBand.Columns[i].Key).Hidden).ToList();
+            List<UltraGridColumn> layout = dataBand.Columns.ConvertAll(column => band.Column(column.Key));
+            List<int> visible = Enumerable.Range(0, layout.Count).Where(i => !layout[i].Hidden).ToList();
             List<GridLine> group = new List<GridLine>();
             group.Add(new GridLine(depth, null, visible.Select(i => dataBand.Columns[i].Key).ToArray()));
             Lines.Add(group[0]);
             foreach (UltraDataRow dataRow in dataRows)
             {
-                UltraGridRow row = new UltraGridRow(this, band, dataBand.Columns.Select((column, i) => new UltraGridCell(column.Key, CellText(dataRow[i], band.Column(column.Key).Format))).ToList());
+                UltraGridRow row = new UltraGridRow(this, band, dataBand.Columns.Select((column, i) => new UltraGridCell(column.Key, CellText(dataRow[i], layout[i].Format))).ToList());
                 group.Add(new GridLine(depth, row, visible.Select(i => row.Cells[i].Text).ToArray()));
                 Lines.Add(group[group.Count - 1]);
                 for (int i = 0; i < dataBand.ChildBands.Count; ++i)

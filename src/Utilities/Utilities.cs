@@ -14,14 +14,18 @@ namespace Utilities
         /// </summary>
         public static void InvokeOpenFileVerb(string filePath)
         {
-            ProcessStartInfo startInfo = new ProcessStartInfo(filePath);
-            startInfo.UseShellExecute = true;
-            startInfo.Verb = "open";
+            ProcessStartInfo startInfo;
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {
                 // The desktop's open verb is xdg-open, which Mono's shell execute does not reach.
                 startInfo = new ProcessStartInfo("xdg-open", "\"" + filePath + "\"");
                 startInfo.UseShellExecute = false;
+            }
+            else
+            {
+                startInfo = new ProcessStartInfo(filePath);
+                startInfo.UseShellExecute = true;
+                startInfo.Verb = "open";
             }
             Process.Start(startInfo);
         }
