@@ -19,6 +19,8 @@ namespace BrowseDatabase
         private HideThrobberDelegate mHideThrobber;
         private delegate void SetRowCountDelegate(int count);
         private SetRowCountDelegate mSetRowCount;
+        private delegate bool AcceptTestRunDelegate(DBTestRun inTestRun, UltraDataRowsCollection inChildRows);
+        private AcceptTestRunDelegate mAcceptTestRun;
 
         public BrowseSearchPane()
         {
@@ -28,6 +30,7 @@ namespace BrowseDatabase
 
             mHideThrobber = HideThrobber;
             mSetRowCount = SetRowCount;
+            mAcceptTestRun = AcceptTestRun;
 
             // Syncs the enabled state of the filter controls with their check boxes before any
             // events fire.
@@ -42,9 +45,9 @@ namespace BrowseDatabase
                 comboBoxProject.Items.Add(item);
             }
 
-            // Setting index 0 throws if the collection is empty, so at least one project must
-            // exist. The same applies to operators and subjects below.
-            comboBoxProject.SelectedIndex = 0;
+            // An empty collection leaves the combo with no selection. The same applies to operators
+            // and subjects below.
+            comboBoxProject.SelectedIndex = comboBoxProject.Items.Count > 0 ? 0 : -1;
 
 
             // Each user goes to exactly one list: operators to the operator combo, everyone else
@@ -60,8 +63,8 @@ namespace BrowseDatabase
                         comboBoxSubject.Items.Add(item);
                     }
                 }
-            comboBoxOperator.SelectedIndex = 0;
-            comboBoxSubject.SelectedIndex = 0;
+            comboBoxOperator.SelectedIndex = comboBoxOperator.Items.Count > 0 ? 0 : -1;
+            comboBoxSubject.SelectedIndex = comboBoxSubject.Items.Count > 0 ? 0 : -1;
         }
 
         private void HideThrobber()
@@ -97,8 +100,9 @@ namespace BrowseDatabase
             if (mThread != null)
             {
                 // Only one worker fills the data source at a time. A new search replaces any
-                // search still running.
+                // search still running, once that has stopped.
                 mThread.Abort();
+                mThread.Join();
             }
 
             mThread = new Thread(PopulateTableWorker);
@@ -114,7 +118,8 @@ namespace BrowseDatabase
         {
             try
             {
-                ultraGrid1.Text = "Data retrieved " + DateTime.Now.ToString("f") + ".  Right click a row to view or export that data.";
+                // Controls and the grid's data source are only touched on the UI thread, through Invoke.
+                Invoke((MethodInvoker)delegate { ultraGrid1.Text = "Data retrieved " + DateTime.Now.ToString("f") + ".  Right click a row to view or export that data."; });
 
                 // Clear out the datasource so we can iterate faster.
                 Invoke(mSetRowCount, 0);
@@ -128,27 +133,31 @@ namespace BrowseDatabase
                     // Called with null child rows so the data check is skipped. File mappings are
                     // loaded only after the run passes the other filters, and the check runs again
                     // below.
-                    if (AcceptTestRun(testRun, null))
+                    if ((bool)Invoke(mAcceptTestRun, testRun, null))
                     {
-                        UltraDataRow dataRow = ultraDataSource1.Rows[iRow];
-                        dataRow[0] = testRun.Key;
-                        dataRow[1] = testRun.Name;
-                        dataRow[2] = testRun.TestConfigName;
-                        dataRow[3] = (new DBProjectItem(testRun.ProjectReference)).Name;
-                        dataRow[4] = (new DBUserItem(testRun.TestOperatorLink)).DisplayName;
-                        dataRow[5] = (new DBUserItem(testRun.TestSubjectLink)).DisplayName;
-                        dataRow[6] = testRun.DateCreated;
-                        dataRow[7] = testRun.DateModified;
+                        UltraDataRowsCollection chilTables = null;
+                        Invoke((MethodInvoker)delegate
+                        {
+                            UltraDataRow dataRow = ultraDataSource1.Rows[iRow];
+                            dataRow[0] = testRun.Key;
+                            dataRow[1] = testRun.Name;
+                            dataRow[2] = testRun.TestConfigName;
+                            dataRow[3] = (new DBProjectItem(testRun.ProjectReference)).Name;
+                            dataRow[4] = (new DBUserItem(testRun.TestOperatorLink)).DisplayName;
+                            dataRow[5] = (new DBUserItem(testRun.TestSubjectLink)).DisplayName;
+                            dataRow[6] = testRun.DateCreated;
+                            dataRow[7] = testRun.DateModified;
 
-                        UltraDataRowsCollection chilTables = dataRow.GetChildRows(0);
-                        PopulateChildRows(testRun, chilTables);
+                            chilTables = dataRow.GetChildRows(0);
+                            PopulateChildRows(testRun, chilTables);
+                        });
 
                         // Check to see if child table should have showed up.
                         ++iRow;
                         // The row was written before its file mappings were known. If "show only
                         // runs with data" now rejects it, the index is stepped back so the next
                         // accepted run overwrites this slot.
-                        if (!AcceptTestRun(testRun, chilTables))
+                        if (!(bool)Invoke(mAcceptTestRun, testRun, chilTables))
                         {
                             --iRow;
                         }
@@ -238,17 +247,17 @@ namespace BrowseDatabase
         {
         return false;
         }
-        // Compares keys, so the combo must hold DBProjectItem objects with a selection. The
-        // constructor always sets index 0.
-        if (checkBoxProject.Checked && (inTestRun.ProjectReference != ((DBProjectItem)comboBoxProject.SelectedItem).Key))
+        // Compares keys, so the combo must hold DBProjectItem objects. A combo with no selection
+        // (an empty one) matches no run.
+        if (checkBoxProject.Checked && (inTestRun.ProjectReference != ((DBProjectItem)comboBoxProject.SelectedItem)?.Key))
         {
             return false;
         }
-        if (checkBoxOperator.Checked && (inTestRun.TestOperatorLink != ((DBUserItem)comboBoxOperator.SelectedItem).Key))
+        if (checkBoxOperator.Checked && (inTestRun.TestOperatorLink != ((DBUserItem)comboBoxOperator.SelectedItem)?.Key))
         {
         return false;
         }
-        if (checkBoxSubject.Checked && (inTestRun.TestSubjectLink != ((DBUserItem)comboBoxSubject.SelectedItem).Key))
+        if (checkBoxSubject.Checked && (inTestRun.TestSubjectLink != ((DBUserItem)comboBoxSubject.SelectedItem)?.Key))
         {
         return false;
         }

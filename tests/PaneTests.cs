@@ -118,6 +118,21 @@ namespace Tests
         }
 
         [Fact]
+        public void WithoutSubjectsThePaneOpensAndTheSubjectFilterMatchesNoRun()
+        {
+            string database = Path.Combine(mFolder, "test.xml");
+            File.WriteAllText(database, File.ReadAllText(database).Replace("<IsOperator>false", "<IsOperator>true"));
+            Base.DB.Open(database);
+            mForm.Controls.Remove(mPane);
+            mPane = new BrowseSearchPane();
+            mForm.Controls.Add(mPane);
+            Assert.Equal(-1, Control<ComboBox>("comboBoxSubject").SelectedIndex);
+            Check("checkBoxShowWithData", false);
+            Check("checkBoxSubject", true);
+            Assert.Empty(Search());
+        }
+
+        [Fact]
         public void SearchFillsRunsTheirFilesAndTheFilesChannels()
         {
             UltraDataRowsCollection runs = Search();
