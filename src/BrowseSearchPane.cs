@@ -135,7 +135,7 @@ namespace BrowseDatabase
                     // below.
                     if ((bool)Invoke(mAcceptTestRun, testRun, null))
                     {
-                        UltraDataRowsCollection chilTables = null;
+                        UltraDataRowsCollection childRows = null;
                         Invoke((MethodInvoker)delegate
                         {
                             UltraDataRow dataRow = ultraDataSource1.Rows[iRow];
@@ -148,8 +148,8 @@ namespace BrowseDatabase
                             dataRow[6] = testRun.DateCreated;
                             dataRow[7] = testRun.DateModified;
 
-                            chilTables = dataRow.GetChildRows(0);
-                            PopulateChildRows(testRun, chilTables);
+                            childRows = dataRow.GetChildRows(0);
+                            PopulateChildRows(testRun, childRows);
                         });
 
                         // Check to see if child table should have showed up.
@@ -157,7 +157,7 @@ namespace BrowseDatabase
                         // The row was written before its file mappings were known. If "show only
                         // runs with data" now rejects it, the index is stepped back so the next
                         // accepted run overwrites this slot.
-                        if (!(bool)Invoke(mAcceptTestRun, testRun, chilTables))
+                        if (!(bool)Invoke(mAcceptTestRun, testRun, childRows))
                         {
                             --iRow;
                         }
@@ -204,11 +204,11 @@ namespace BrowseDatabase
         {
         EW4COM.HPFAccess data = new EW4COM.HPFAccess();
         data.OpenHPFFile(fileMapping.FullFilePath);
-        double iDuration = data.GetLastAvailibleTime() - data.GetFirstAvailibleTime();
+        double sampleSpan = data.GetLastAvailibleTime() - data.GetFirstAvailibleTime();
         double fs = data.GetPerChannelSampleRate(0);
         // Duration is the time span divided by the sample rate of channel 0. For example, first 0
         // and last 5000 at 1000 Hz gives "5.0 sec".
-        dataRow[3] = (iDuration / fs).ToString("0.0") + " sec";
+        dataRow[3] = (sampleSpan / fs).ToString("0.0") + " sec";
         dataRow[4] = fs.ToString("0.0") + " Hz";
         for (int i = 0; i < data.GetChannelCount(); ++i)
         {
@@ -362,22 +362,22 @@ namespace BrowseDatabase
 
         private void exportToAnalysisToolStripMenuItem_Click(object sender, EventArgs e)
         {
-        FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
+        FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 
-        folderBrowserDialog1.Description = "Choose folder to export to...";
+        folderBrowserDialog.Description = "Choose folder to export to...";
 
-        if (folderBrowserDialog1.ShowDialog(Base.Sysout.MF) == DialogResult.OK)
+        if (folderBrowserDialog.ShowDialog(Base.Sysout.MF) == DialogResult.OK)
         {
             bool bMultiple = (ultraGrid1.Selected.Rows.Count > 1);
             // The hidden ID column holds the run key written by the worker. The first selected run
             // names the export, with " and others" added when more than one is selected.
-            DBTestRun outputFirstTestRun = new DBTestRun(long.Parse(ultraGrid1.Selected.Rows[0].Cells["ID"].Text));
-            DBExportCmd cmd = new DBExportCmd(outputFirstTestRun.Name + (bMultiple ? " and others" : ""), folderBrowserDialog1.SelectedPath);
+            DBTestRun testRun = new DBTestRun(long.Parse(ultraGrid1.Selected.Rows[0].Cells["ID"].Text));
+            DBExportCmd cmd = new DBExportCmd(testRun.Name + (bMultiple ? " and others" : ""), folderBrowserDialog.SelectedPath);
 
             foreach (UltraGridRow row in ultraGrid1.Selected.Rows)
             {
-                outputFirstTestRun = new DBTestRun(long.Parse(row.Cells["ID"].Text));
-                cmd.TestRuns.Add(outputFirstTestRun.Name, outputFirstTestRun);
+                testRun = new DBTestRun(long.Parse(row.Cells["ID"].Text));
+                cmd.TestRuns.Add(testRun.Name, testRun);
             }
 
             EW4App.MainForm.Get().CommandStack.BackgroundPushAndDo(cmd);
@@ -387,20 +387,20 @@ namespace BrowseDatabase
 
         private void exportToAnotherComputerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-        FolderBrowserDialog folderBrowserDialog1 = new FolderBrowserDialog();
+        FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
 
-        folderBrowserDialog1.Description = "Choose folder to export to...";
+        folderBrowserDialog.Description = "Choose folder to export to...";
 
-        if (folderBrowserDialog1.ShowDialog(Base.Sysout.MF) == DialogResult.OK)
+        if (folderBrowserDialog.ShowDialog(Base.Sysout.MF) == DialogResult.OK)
         {
             bool bMultiple = (ultraGrid1.Selected.Rows.Count > 1);
-            DBTestRun outputFirstTestRun = new DBTestRun(long.Parse(ultraGrid1.Selected.Rows[0].Cells["ID"].Text));
-            DBExportCmd cmd = new DBExportCmd(outputFirstTestRun.Name + (bMultiple ? " and others" : ""), folderBrowserDialog1.SelectedPath);
+            DBTestRun testRun = new DBTestRun(long.Parse(ultraGrid1.Selected.Rows[0].Cells["ID"].Text));
+            DBExportCmd cmd = new DBExportCmd(testRun.Name + (bMultiple ? " and others" : ""), folderBrowserDialog.SelectedPath);
 
             foreach (UltraGridRow row in ultraGrid1.Selected.Rows)
             {
-                outputFirstTestRun = new DBTestRun(long.Parse(row.Cells["ID"].Text));
-                cmd.TestRuns.Add(outputFirstTestRun.Name, outputFirstTestRun);
+                testRun = new DBTestRun(long.Parse(row.Cells["ID"].Text));
+                cmd.TestRuns.Add(testRun.Name, testRun);
             }
 
             // Builds an archive next to the export output. The folder shown is the target path
