@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Base;
@@ -332,10 +331,9 @@ namespace BrowseDatabase
         {
         return;
         }
-        Point point = new Point(e.X, e.Y);
         // Hit-tests the click point to find the row under the cursor. Clicks on headers or empty
         // space yield null and show no menu.
-        UltraGridRow row = (sender as UltraGrid).DisplayLayout.UIElement.ElementFromPoint(point).GetContext(typeof(UltraGridRow)) as UltraGridRow;
+        UltraGridRow row = (sender as UltraGrid).DisplayLayout.UIElement.ElementFromPoint(e.Location).GetContext(typeof(UltraGridRow)) as UltraGridRow;
         if (row == null)
         {
         return;
